@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace ToolBoxLib
+{
+    public class ToolBoxTab
+    {
+        ImageList IList;
+        string Text;
+
+        ListView List = new ListView();
+        ArrayList arrItems = new ArrayList();
+
+        int imgIndex;
+        public Button button = new Button();
+
+        public ToolBoxTab()
+        {
+            List.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
+                        | AnchorStyles.Left)
+                        | AnchorStyles.Right)));
+
+            List.BackColor = System.Drawing.SystemColors.Control;
+            List.HideSelection = false;
+            List.Name = "List";
+            List.Size = new System.Drawing.Size(200, 384);
+            List.TabIndex = 0;
+            List.View = System.Windows.Forms.View.List;
+        }
+
+        public ListView ListV
+        {
+            get
+            {
+                return List;
+            }
+        }
+
+
+        public void AddItem(ToolBoxItem Item)
+        {
+            arrItems.Add(Item);
+        }
+
+        public ImageList ImgList
+        {
+            get
+            {
+                return IList;
+            }
+            set
+            {
+                IList = value;
+            }
+        }
+
+        public string Caption
+        {
+            get
+            {
+                return Text;
+            }
+            set
+            {
+                Text = value;
+            }
+        }
+
+        public int ImgIndex
+        {
+            get
+            {
+                return imgIndex;
+            }
+            set
+            {
+                imgIndex = value;
+            }
+        }
+    }
+}
