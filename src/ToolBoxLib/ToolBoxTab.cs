@@ -42,6 +42,7 @@ namespace ToolBoxLib
         public void AddItem(ToolBoxItem Item)
         {
             arrItems.Add(Item);
+            List.Items.Add(Item.Caption, Item.ImageIndex);
         }
 
         public ImageList ImgList
