@@ -54,6 +54,7 @@ namespace ToolBoxLib
             set
             {
                 IList = value;
+                List.SmallImageList = button.ImageList = value;
             }
         }
 
@@ -66,6 +67,7 @@ namespace ToolBoxLib
             set
             {
                 Text = value;
+                button.Text = value;
             }
         }
 
@@ -78,6 +80,7 @@ namespace ToolBoxLib
             set
             {
                 imgIndex = value;
+                button.ImageIndex = value;
             }
         }
     }

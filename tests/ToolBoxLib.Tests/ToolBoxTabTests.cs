@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,6 +6,22 @@ namespace ToolBoxLib.Tests
 {
     public class ToolBoxTabTests
     {
+        [Fact]
+        public void CaptionAndImagesReachButtonAndList()
+        {
+            ImageList images = new ImageList();
+            images.Images.Add(new Bitmap(16, 16));
+            images.Images.Add(new Bitmap(16, 16));
+            ToolBoxTab tab = new ToolBoxTab();
+            tab.Caption = "Tools";
+            tab.ImgList = images;
+            tab.ImgIndex = 1;
+            Assert.Equal("Tools", tab.button.Text);
+            Assert.Same(images, tab.button.ImageList);
+            Assert.Equal(1, tab.button.ImageIndex);
+            Assert.Same(images, tab.ListV.SmallImageList);
+        }
+
         [Fact]
         public void AddItemShowsEachToolInTheList()
         {
