@@ -18,9 +18,7 @@ namespace ToolBoxLib
 
         public ToolBoxTab()
         {
-            List.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
-                        | AnchorStyles.Left)
-                        | AnchorStyles.Right)));
+            List.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 
             List.BackColor = System.Drawing.SystemColors.Control;
             List.HideSelection = false;
