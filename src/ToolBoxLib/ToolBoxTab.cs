@@ -7,7 +7,7 @@ namespace ToolBoxLib
 {
     public class ToolBoxTab
     {
-        ImageList IList;
+        ImageList imgList;
         string Text;
 
         ListView List = new ListView();
@@ -47,11 +47,11 @@ namespace ToolBoxLib
         {
             get
             {
-                return IList;
+                return imgList;
             }
             set
             {
-                IList = value;
+                imgList = value;
                 List.SmallImageList = button.ImageList = value;
             }
         }
